@@ -329,8 +329,8 @@ g.Clear(DC);//背景色（死んだセルの色）
 
 
 if(oldcell.GetLength(0) < x && oldcell.GetLength(1) < y){
-for (int i = 0;i < xold;i++){
-for (int j = 0;j < yold;j++){
+for (int i = 0;i <= xold;i++){
+for (int j = 0;j <= yold;j++){
 newcell[i, j] = oldcell[i, j];
 gnew[i, j] = generation[i, j];//世代処理
 }
@@ -340,7 +340,7 @@ generation=gnew;//世代処理用変数に代入
 }
 
 else if(oldcell.GetLength(0) < x){
-for (int i = 0;i < xold;i++){
+for (int i = 0;i <= xold;i++){
 for (int j = 0;j < y;j++){
 newcell[i, j] = oldcell[i, j];
 gnew[i, j] = generation[i, j];//世代処理
@@ -351,7 +351,7 @@ generation=gnew;//世代処理用変数に代入
 }
 else if(oldcell.GetLength(1) < y){
 for (int i = 0;i < x;i++){
-for (int j = 0;j < yold;j++){
+for (int j = 0;j <= yold;j++){
 newcell[i, j] = oldcell[i, j];
 gnew[i, j] = generation[i, j];//世代処理
 }
