@@ -28,15 +28,6 @@ namespace LifeGame
 
         private void OKButton_Click(object sender, EventArgs e)
         {
-            // Idata appends one slot at most, so slot 2 (the imported image) must exist before slot 3.
-            try
-            {
-                config.GetData(2);
-            }
-            catch
-            {
-                config.Idata(null, 2);
-            }
             config.Idata(drawgridCheck.Checked, 3);
             config.Idata((int)usergridNumber.Value, 4);
             config.Idata(sizedCheck.Checked, 5);

@@ -1,5 +1,9 @@
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Runtime.Serialization;
 
 namespace MBLIB001
 {
@@ -14,9 +18,9 @@ public class Serializing
 
     public void Idata(object data, int index)
     {
-        if (index > s.Data.Count -1)
+        while (index > s.Data.Count -1)
         {
-            s.Data.Add(data);
+            s.Data.Add(null);
         };
         s.Data[index] = data;
     }
@@ -46,6 +50,7 @@ public class Serializing
     public void DeSerialize(string filename)
     {
         BinaryFormatter f = new BinaryFormatter();
+        f.Binder = new SlotBinder();
         using (FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.None))
         {
             s = (Serializes)f.Deserialize(fs);
@@ -54,6 +59,20 @@ public class Serializing
     public object GetData(int index)
     {
         return s.Data[index];
+    }
+}
+
+// DeSerialize makes only the types that the slots hold: numbers, strings and their arrays need no
+// binding, and of the rest only the slot list, colours and images are read.
+class SlotBinder : SerializationBinder
+{
+    public override Type BindToType(string assemblyName, string typeName)
+    {
+        foreach (Type t in new[] { typeof(Serializes), typeof(List<object>), typeof(Color), typeof(Bitmap) })
+        {
+            if (t.FullName == typeName) return t;
+        }
+        throw new SerializationException("Not a slot type: " + typeName);
     }
 }
 }

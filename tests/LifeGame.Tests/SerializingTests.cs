@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization;
 using MBLIB001;
 using Xunit;
 
@@ -21,16 +22,22 @@ namespace LifeGame.Tests
             slots.Serialize(file);
             var read = new Serializing();
             read.DeSerialize(file);
-            File.Delete(file);
             Assert.Equal(2, read.GetData(0));
             Assert.Equal("b", read.GetData(1));
             Assert.Throws<ArgumentOutOfRangeException>(() => read.GetData(2));
+            // A file that holds a type the slots never hold is refused.
+            slots.Idata(new Version(1, 2), 1);
+            slots.Serialize(file);
+            Assert.Throws<SerializationException>(() => read.DeSerialize(file));
+            File.Delete(file);
         }
 
         [Fact]
-        public void A_slot_past_the_next_free_one_cannot_be_set()
+        public void A_slot_past_the_next_free_one_is_set_with_empty_slots_before_it()
         {
-            Assert.Throws<ArgumentOutOfRangeException>(() => new Serializing().Idata(9, 2));
+            var slots = new Serializing();
+            slots.Idata(9, 3);
+            Assert.Equal(new object[] { 0, null, null, 9 }, new[] { slots.GetData(0), slots.GetData(1), slots.GetData(2), slots.GetData(3) });
         }
 
         [Fact]
