@@ -76,6 +76,7 @@ int x = (int)(Math.Truncate(xa/grid));
 int y = (int)(Math.Truncate(ya/grid));
 // The bitmap is one cell larger than the picture in each direction so the partly visible last row
 // and column can still be drawn.
+gbmp?.Dispose();
 gbmp = new Bitmap(gamen.Width+grid,gamen.Height+grid);
 // Cells are indexed [column, row] throughout, matching x then y in pixels.
 oldcell = new int[x, y];
@@ -158,7 +159,7 @@ int x = (int)(Math.Truncate(xa/grid));
 newcell = new int[x, y];
 
 //グリッドが大きい時は初期化
-if(y<=1 && x<=1){grid=20;return;}
+if(y<=1 || x<=1){grid=20;Draw();return;}
 
 // The grid does not wrap: cells past the edge count as dead, so each position class below reads
 // only the neighbours that exist.
@@ -297,7 +298,7 @@ oldcell[xp,yp] = 1;
 }
 
 //generation code ・・・
-if(generation[xp,yp]==1){
+if(oldcell[xp,yp]==0){
 generation[xp,yp] = 0;
 }
 else {
@@ -399,7 +400,7 @@ for (int i = 0;i < y;i++){
 for (int j = 0;j < x;j++){
 if(oldcell[j,i]==1){
 using (Graphics g = Graphics.FromImage(gbmp)){
-SolidBrush cell_b = new SolidBrush(AC);//生きたセルの色を登録
+using (SolidBrush cell_b = new SolidBrush(AC))//生きたセルの色を登録
 // Cell (j,i) covers pixels j*grid to j*grid+grid-1 across and i*grid to i*grid+grid-1 down.
 g.FillRectangle(cell_b, new Rectangle(j*grid,i*grid,grid,grid));//(x軸,y軸,大きさ,大きさ)―――塗りつぶし
 }}
@@ -545,6 +546,7 @@ float xa = gamen.Width;
 float ya = gamen.Height;
 int x = (int)(Math.Truncate(xa/grid));
 int y = (int)(Math.Truncate(ya/grid));
+gbmp?.Dispose();
 gbmp = new Bitmap(gamen.Width+grid,gamen.Height+grid);
 oldcell = new int[x, y];
 generation = new int[x, y];
@@ -613,7 +615,7 @@ using (Graphics g = Graphics.FromImage(gbmp))
 	int ga = 0;
 	while (ga <= y)
 	{
-		g.DrawLine(new Pen(System.Drawing.Color.Black), new Point(0, ga), new Point(x, ga));
+		g.DrawLine(Pens.Black, new Point(0, ga), new Point(x, ga));
 		ga += grid;
 	}
 	
@@ -621,7 +623,7 @@ using (Graphics g = Graphics.FromImage(gbmp))
 	int gb = 0;
 	while (gb <= x)
 	{
-		g.DrawLine(new Pen(Color.Black), new Point(gb, 0), new Point(gb, y));
+		g.DrawLine(Pens.Black, new Point(gb, 0), new Point(gb, y));
 		gb += grid;
 	}
 }
@@ -676,7 +678,7 @@ else
 {
 CanStart = true;
 }
-if (oldcell.GetLength(1) <= 1)
+if (oldcell.GetLength(1) <= 1 || oldcell.GetLength(0) <= 1)
 {
 CanStart = false;
 }
@@ -685,8 +687,8 @@ else
 CanStart = true;
 }
 
-retsu.Text=y+"列目";
-gyou.Text=x+"行目";
+retsu.Text=x+"列目";
+gyou.Text=y+"行目";
 try{
 generate.Text=generation[x-1,y-1]+"世代目";
 }catch{}
@@ -729,7 +731,7 @@ if (CellColor.ShowDialog() == DialogResult.OK)
 {
 DC=CellColor.Color;
 config.Idata(DC ,0);
-config.Serialize("System\\config.lsc");  //まとめてシリアライズ
+config.Serialize(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\System\\config.lsc");  //まとめてシリアライズ
 }
 Draw();
 }
@@ -740,7 +742,7 @@ if (CellColor.ShowDialog() == DialogResult.OK)
 {
 AC=CellColor.Color;
 config.Idata(AC, 1);
-config.Serialize("System\\config.lsc");  //まとめてシリアライズ
+config.Serialize(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\System\\config.lsc");  //まとめてシリアライズ
 }
 Draw();
 }
@@ -823,8 +825,8 @@ else
 {
 // Partial blocks at the right and bottom are skipped, and a block turns live when at least half
 // its pixels are non-white: with grid 20 that is 200 of 400.
-for(x2 = 0;x2 < bx-g;x2+=g){
-for(y2 = 0;y2 < by-g;y2+=g)
+for(x2 = 0;x2 <= bx-g;x2+=g){
+for(y2 = 0;y2 <= by-g;y2+=g)
 {
 for(int k = 0;k < g;k++){
 for(int l = 0;l < g;l++){
@@ -842,6 +844,7 @@ oldcell[x2/g,y2/g]=0;
 tex=0;
 }}
 }
+im.Dispose();
 }
 }
 Draw();

@@ -169,10 +169,17 @@ namespace LifeGame.Tests
             Assert.True(time.Enabled);
             Key(Keys.Pause);
             Assert.False(time.Enabled);
-            life.CanStart = false;
+            // A board one column wide but several rows high cannot start, and a step goes back to size 20.
+            Get<PictureBox>(life, "gamen").Width = 150;
+            Menu("g100");
+            Call(life, typeof(Life), "anytimecheck_Tick", null, EventArgs.Empty);
+            Assert.False(life.CanStart);
             Menu("開始ToolStripMenuItem");
             Key(Keys.Return);
             Assert.False(time.Enabled);
+            Menu("コマToolStripMenuItem");
+            Assert.Equal(20, life.grid);
+            AssertBoardFits();
         }
 
         [Fact]
@@ -283,6 +290,8 @@ namespace LifeGame.Tests
         {
             var dialog = Get<ColorDialog>(life, "CellColor");
             dialog.Color = Color.Red;
+            // The colours go beside the exe whatever the working folder is.
+            Environment.CurrentDirectory = Path.GetTempPath();
             Answer(Press("OK"));
             Menu("死んでいるセルの色ToolStripMenuItem");
             dialog.Color = Color.Blue;
@@ -337,8 +346,8 @@ namespace LifeGame.Tests
             Get<OpenFileDialog>(life, "ImageO").FileName = png;
             Answer(Press("OK"), Press("Open"), Press("OK"));
             Menu("画像をインポートToolStripMenuItem");
-            // Blocks of 20 pixels: the third is half black, which is enough; partial blocks are skipped.
-            AssertLive((0, 0), (0, 1), (1, 0), (1, 1), (2, 0), (2, 1));
+            // Blocks of 20 pixels, the last whole ones included: the third column is half black, which is enough.
+            AssertLive((0, 0), (0, 1), (0, 2), (1, 0), (1, 1), (1, 2), (2, 0), (2, 1), (2, 2));
             var config = new Serializing();
             config.DeSerialize(Config);
             var stored = (Bitmap)config.GetData(2);
@@ -384,8 +393,8 @@ namespace LifeGame.Tests
             PointAt(4, 2);
             life.drawgrid = true;
             Call(life, typeof(Life), "anytimecheck_Tick", null, EventArgs.Empty);
-            Assert.Equal("3列目", Label("retsu"));
-            Assert.Equal("5行目", Label("gyou"));
+            Assert.Equal("5列目", Label("retsu"));
+            Assert.Equal("3行目", Label("gyou"));
             Assert.Equal("3世代目", Label("generate"));
             Assert.Equal(Color.Black.ToArgb(), life.gbmp.GetPixel(20, 5).ToArgb());
             Assert.Equal(Color.White.ToArgb(), life.gbmp.GetPixel(25, 5).ToArgb());
