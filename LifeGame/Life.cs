@@ -28,10 +28,10 @@ public int year;
 public bool drawgrid;
 public bool sizechanged;
 public bool sized;
-private Serializing userconfig;
+private Serializing boardfile;
 
 private Serializing config;
-private bool r1;
+private bool gridhidden;
 
 [System.Security.Permissions.UIPermission(System.Security.Permissions.SecurityAction.LinkDemand, Window = System.Security.Permissions.UIPermissionWindow.AllWindows)]
 protected override bool ProcessDialogKey(Keys keyData)
@@ -81,7 +81,7 @@ gbmp = new Bitmap(gamen.Width+grid,gamen.Height+grid);
 // Cells are indexed [column, row] throughout, matching x then y in pixels.
 oldcell = new int[x, y];
 generation = new int[x, y];
-userconfig = new Serializing();
+boardfile = new Serializing();
 config = new Serializing();
 string filpath = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
       // Config slots: 0 dead colour, 1 live colour, 2 imported image, 3 draw grid lines, 4 user
@@ -550,7 +550,7 @@ gbmp?.Dispose();
 gbmp = new Bitmap(gamen.Width+grid,gamen.Height+grid);
 oldcell = new int[x, y];
 generation = new int[x, y];
-userconfig = new Serializing();
+boardfile = new Serializing();
 config = new Serializing();
 string filpath = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
       try
@@ -582,22 +582,22 @@ private void yeart_Click(object sender, EventArgs e)
 
 private void anytimecheck_Tick(object sender, EventArgs e)
 {
-// At grid size 1 the lines would cover every cell, so they are hidden and r1 remembers to show
-// them again once the size changes.
+// At grid size 1 the lines would cover every cell, so they are hidden and gridhidden remembers
+// to show them again once the size changes.
 if (grid == 1)
 {
-    if (drawgrid || r1)
+    if (drawgrid || gridhidden)
     {
         drawgrid = false;
-        r1 = true;
+        gridhidden = true;
     }
 }
 else
 {
-    if (r1)
+    if (gridhidden)
     {
         drawgrid = true;
-        r1 = false;
+        gridhidden = false;
     }
 }
 
@@ -705,8 +705,8 @@ SaveLif.InitialDirectory = filpath + "\\SVDATA";
 if (SaveLif.ShowDialog() == DialogResult.OK)
 {
 // Only the cell array is saved; generation counts and the grid size are not part of the file.
-userconfig.Idata(oldcell, 0);
-userconfig.Serialize(SaveLif.FileName);
+boardfile.Idata(oldcell, 0);
+boardfile.Serialize(SaveLif.FileName);
 Status.Text = "セーブ完了："+SaveLif.FileName;
 }
 }
@@ -715,10 +715,10 @@ private void 開くToolStripMenuItem_Click(object sender, EventArgs e)
 {
 if (OpenLif.ShowDialog() == DialogResult.OK)
 {
-userconfig.DeSerialize(OpenLif.FileName);
+boardfile.DeSerialize(OpenLif.FileName);
 // The loaded array keeps its own size, and Draw then copies it into an array that fits the current
 // grid.
-oldcell = (int[,])userconfig.GetData(0);
+oldcell = (int[,])boardfile.GetData(0);
 Draw();
 Status.Text = "ロード完了："+OpenLif.FileName;
 }
@@ -789,17 +789,17 @@ int by = hei;
 by = by/2;by=by*2;
 if(hei > by){by--;}
 // The sample array is padded by one cell size so block reads near the edge stay inside it.
-int[,] aa1 = new int[bx+g, by+g];
+int[,] black = new int[bx+g, by+g];
 int x,y;
 for(x = 0;x < bx;x++){
 for(y = 0;y < by;y++){
-if(Point_is_white(x,y,im)){aa1[x,y]=0;}//もし白なら０,それ以外だったら1
-else{aa1[x,y]=1;}//もし白じゃなかったら１
+if(Point_is_white(x,y,im)){black[x,y]=0;}//もし白なら０,それ以外だったら1
+else{black[x,y]=1;}//もし白じゃなかったら１
 }}
 int x2=0;
 int y2=0;
-int tex=0;
-// With one-pixel cells the test is tex > 0, so any non-white pixel becomes a live cell.
+int blackcount=0;
+// With one-pixel cells the test is blackcount > 0, so any non-white pixel becomes a live cell.
 if(g==1)
 {
 for(x2 = 0;x2 < bx;x2+=g){
@@ -809,8 +809,8 @@ for(int k = 0;k < g;k++){
 for(int l = 0;l < g;l++){
 int k2=k+x2;
 int l2=l+y2;
-tex=tex+aa1[k2,l2];}}
-if(tex > (g*g)/2)//もし黒が１Ｘ１/2以上ならば
+blackcount=blackcount+black[k2,l2];}}
+if(blackcount > (g*g)/2)//もし黒が１Ｘ１/2以上ならば
 {
 oldcell[x2/g,y2/g]=1;
 }
@@ -818,7 +818,7 @@ else
 {
 oldcell[x2/g,y2/g]=0;
 }
-tex=0;
+blackcount=0;
 }}
 }
 else
@@ -832,8 +832,8 @@ for(int k = 0;k < g;k++){
 for(int l = 0;l < g;l++){
 int k2=k+x2;
 int l2=l+y2;
-tex=tex+aa1[k2,l2];}}
-if(tex >= (g*g)/2)//もし黒がｇＸｇ/2以上ならば
+blackcount=blackcount+black[k2,l2];}}
+if(blackcount >= (g*g)/2)//もし黒がｇＸｇ/2以上ならば
 {
 oldcell[x2/g,y2/g]=1;
 }
@@ -841,7 +841,7 @@ else
 {
 oldcell[x2/g,y2/g]=0;
 }
-tex=0;
+blackcount=0;
 }}
 }
 im.Dispose();
