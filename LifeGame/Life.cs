@@ -283,9 +283,9 @@ private void gamen_Click(object sender, EventArgs e)
 float x,y;
 int xp,yp;
 // Clicks beyond the last whole cell are ignored by the bounds check below.
-Point Screen = this.gamen.PointToClient(Cursor.Position);
-x = (float)(Screen.X);
-y = (float)(this.gamen.PointToClient(Cursor.Position).Y);
+Point cursorPos = this.gamen.PointToClient(Cursor.Position);
+x = cursorPos.X;
+y = cursorPos.Y;
 xp = (int)(Math.Truncate(x/grid));
 yp = (int)(Math.Truncate(y/grid));
 if(xp >= oldcell.GetLength(0) || yp >= oldcell.GetLength(1)){return;}
@@ -646,8 +646,8 @@ else
 float xa,ya;
 int x,y;
 Point cursorPos = this.gamen.PointToClient(Cursor.Position);
-xa = (float)(cursorPos.X);
-ya = (float)(this.gamen.PointToClient(Cursor.Position).Y);
+xa = cursorPos.X;
+ya = cursorPos.Y;
 // The cursor cell is shown 1-based and clamped to the grid, so a cursor outside the picture
 // reports the nearest edge cell.
 x= (int)(Math.Truncate(xa/grid))+1;
